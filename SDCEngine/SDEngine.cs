@@ -29,21 +29,17 @@ namespace SDCEngine {
         /// </summary>
         public static List<SDModel> sdModels = new List<SDModel>();
 
-        private static List<SDModel> builtInModels;
-
         /// <summary>
-        /// The built-in models, read once from the model files shipped in this assembly.
+        /// The built-in models, read afresh from the model files shipped in this assembly.
         /// </summary>
         public static List<SDModel> defSDModels {
             get {
-                if (builtInModels == null) {
-                    builtInModels = new List<SDModel>();
-                    foreach (string key in new[] { "Bakery", "PV", "PV_de" }) {
-                        using (Stream stream = typeof(SDEngine).Assembly.GetManifestResourceStream("SDCEngine.Models." + key + ".xml"))
-                            builtInModels.Add(readModel(stream, key));
-                    }
+                List<SDModel> models = new List<SDModel>();
+                foreach (string key in new[] { "Bakery", "PV", "PV_de" }) {
+                    using (Stream stream = typeof(SDEngine).Assembly.GetManifestResourceStream("SDCEngine.Models." + key + ".xml"))
+                        models.Add(readModel(stream, key));
                 }
-                return builtInModels;
+                return models;
             }
         }
 

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using SDCEngine;
+using SDUIForms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SDUIForms.Tests {
+    /// <summary>
+    /// Runs test bodies as the program's UI thread runs, answers modal windows, and starts the
+    /// main window as Program.Main does.
+    /// </summary>
+    internal static class UI {
+        /// <summary>
+        /// Runs a body on an STA thread of its own and rethrows what it throws.
+        /// </summary>
+        public static void run(Action body) {
+            Exception error = null;
+            Thread thread = new Thread(() => {
+                try {
+                    body();
+                }
+                catch (Exception ex) {
+                    error = ex;
+                }
+                finally {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        form.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(120000), "the UI thread did not finish");
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Hands each modal window that opens from now on to the next handler, and records the
+        /// captions of the windows handled.
+        /// </summary>
+        public static List<string> answerModals(params Action<Form>[] handlers) {
+            List<string> captions = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) => {
+                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (modal == null)
+                    return;
+                seen.Add(modal);
+                captions.Add(modal.Text);
+                handlers[captions.Count - 1](modal);
+                if (captions.Count == handlers.Length)
+                    timer.Dispose();
+            };
+            timer.Start();
+            return captions;
+        }
+
+        /// <summary>
+        /// Lets the window handle its messages until a condition holds.
+        /// </summary>
+        public static void pumpUntil(Func<bool> condition, int milliseconds = 15000) {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition()) {
+                Assert.True(DateTime.Now < end, "timed out waiting");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static void pump(int milliseconds = 200) {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end) {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Chooses a model in the selector by its title and confirms.
+        /// </summary>
+        public static Action<Form> choose(string title) {
+            return form => {
+                SelectSimulationModelForm selector = (SelectSimulationModelForm)form;
+                selector.listModels.SelectedItem = title;
+                selector.buttonLoad.PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// Opens the main window as Program.Main does, and answers the selector that it shows
+        /// over itself by loading a model.
+        /// </summary>
+        public static PDMainForm start(string title = "Bakery Model") {
+            answerModals(choose(title));
+            PDMainForm main = new PDMainForm();
+            main.Show();
+            pumpUntil(() => SDEngine.sdModel.uiTitle == title && main.uiTimePanel.Visible);
+            pump();
+            return main;
+        }
+
+        /// <summary>
+        /// A field of an object that the program does not show outside its class.
+        /// </summary>
+        public static T field<T>(object owner, string name) {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType) {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+                PropertyInfo property = type.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (property != null)
+                    return (T)property.GetValue(owner);
+            }
+            throw new MissingMemberException(owner.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Clicks a menu item of the main window, as the user does.
+        /// </summary>
+        public static void click(PDMainForm main, string menuItem) {
+            field<ToolStripMenuItem>(main, menuItem).PerformClick();
+        }
+    }
+}
