@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace SDUIElements {
     /// <summary>
     /// The frame of every panel: a title bar with the title, a help mark (?) whose tooltip
-    /// explains the panel, and, where the panel can collapse, a minimize/restore button.
+    /// explains the panel, and, where the panel can collapse, a minimize/restore mark.
     /// </summary>
     public class SDUI_ColorPanel : Panel {
         /// <summary>
@@ -20,12 +20,12 @@ namespace SDUIElements {
         /// <summary>
         /// Null where the panel cannot collapse.
         /// </summary>
-        protected readonly Button buttonMinimize;
+        protected readonly Label labelMinimize;
 
         #region ==== ==== Constructor ==== ====
         /// <param name="title">The title; null for a panel without a title bar.</param>
         /// <param name="help">The tooltip of the help mark and the title.</param>
-        /// <param name="minimizable">Whether the panel gets a minimize/restore button.</param>
+        /// <param name="minimizable">Whether the panel gets a minimize/restore mark.</param>
         public SDUI_ColorPanel(string title, string help, bool minimizable) {
             this.DoubleBuffered = true;
             labelTitle.AutoSize = true;
@@ -44,15 +44,15 @@ namespace SDUIElements {
             this.Controls.Add(labelHelp);
 
             if (minimizable) {
-                buttonMinimize = new Button();
-                buttonMinimize.FlatStyle = FlatStyle.Flat;
-                buttonMinimize.Size = new Size(20, 18);
-                buttonMinimize.Padding = Padding.Empty;
-                buttonMinimize.Font = new Font(FontFamily.GenericSansSerif, 7, FontStyle.Bold);
-                buttonMinimize.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-                buttonMinimize.Text = "-";
-                buttonMinimize.Click += (s, e) => setMinimized(!Minimized);
-                this.Controls.Add(buttonMinimize);
+                labelMinimize = new Label();
+                labelMinimize.BorderStyle = BorderStyle.FixedSingle;
+                labelMinimize.Size = new Size(20, 18);
+                labelMinimize.TextAlign = ContentAlignment.MiddleCenter;
+                labelMinimize.Cursor = Cursors.Hand;
+                labelMinimize.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                labelMinimize.Text = "-";
+                labelMinimize.Click += (s, e) => setMinimized(!Minimized);
+                this.Controls.Add(labelMinimize);
             }
             placeTitleBar();
         }
@@ -76,8 +76,8 @@ namespace SDUIElements {
         /// minimize button at the right.
         /// </summary>
         private void placeTitleBar() {
-            if (buttonMinimize != null)
-                buttonMinimize.Location = new Point(this.Width - buttonMinimize.Width - 2, 2);
+            if (labelMinimize != null)
+                labelMinimize.Location = new Point(this.Width - labelMinimize.Width - 2, 2);
             labelHelp.Location = labelTitle.Visible
                 ? new Point(labelTitle.Right + 4, 4)
                 : new Point(this.Width - labelHelp.PreferredWidth - 4, 2);
@@ -119,7 +119,7 @@ namespace SDUIElements {
         }
 
         private void setMinimized(bool minimize) {
-            if (buttonMinimize == null || minimize == Minimized)
+            if (labelMinimize == null || minimize == Minimized)
                 return;
             int collapsed = titleHeight + 4;
             if (minimizesHeight) {
@@ -136,7 +136,7 @@ namespace SDUIElements {
                 this.Width = minimize ? collapsed : restoredExtent;
             }
             Minimized = minimize;
-            buttonMinimize.Text = minimize ? "+" : "-";
+            labelMinimize.Text = minimize ? "+" : "-";
             onMinimizedChanged();
         }
 

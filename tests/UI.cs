@@ -36,7 +36,8 @@ namespace SDUIForms.Tests {
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(120000), "the UI thread did not finish");
+            if (!thread.Join(60000)) { System.Diagnostics.Process.Start("kill", "-QUIT " + System.Diagnostics.Process.GetCurrentProcess().Id).WaitForExit(); Thread.Sleep(3000); }
+            Assert.True(thread.Join(1000), "the UI thread did not finish");
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -120,6 +121,28 @@ namespace SDUIForms.Tests {
                     return (T)property.GetValue(owner);
             }
             throw new MissingMemberException(owner.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Raises a control's event through its protected On... method, as the user's mouse or
+        /// keyboard does.
+        /// </summary>
+        public static void raise(Control control, string method, EventArgs e) {
+            for (Type type = control.GetType(); ; type = type.BaseType) {
+                MethodInfo info = type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null);
+                if (info != null) {
+                    info.Invoke(control, new object[] { e });
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Types a text into a box and presses Enter.
+        /// </summary>
+        public static void type(TextBox box, string text) {
+            box.Text = text;
+            raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
         /// <summary>
