@@ -192,6 +192,7 @@ namespace SDUIForms
         {
             // Retrieve last saved default settings, calling form (Main Form) should have already
             // saved its default setting (important) to align with this form
+            Properties.Settings.Default.Reload();
             mainForm.loadDefaultSettings();
 
             // Close this form without applying any settings
