@@ -83,8 +83,7 @@ namespace SDUIForms.Tests {
                 try {
                     xdotool("search --sync --onlyvisible --name \"Select Simulation Model\" key Return");
                     xdotool("search --sync --onlyvisible --name \"^CymeNix . Predicted Desire$\" mousemove --window %1 40 12 click 1 sleep 1 mousemove --window %1 75 66 click 1");
-                    bool ended = program.WaitForExit(20000); if (!ended) Process.Start("import", "-window root /tmp/fail.png").WaitForExit();
-                    Assert.True(ended, "the program did not end");
+                    Assert.True(program.WaitForExit(20000), "the program did not end");
                     Assert.Equal(0, program.ExitCode);
                 }
                 finally {

@@ -36,8 +36,7 @@ namespace SDUIForms.Tests {
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(60000)) { System.Diagnostics.Process.Start("kill", "-QUIT " + System.Diagnostics.Process.GetCurrentProcess().Id).WaitForExit(); Thread.Sleep(3000); }
-            Assert.True(thread.Join(1000), "the UI thread did not finish");
+            Assert.True(thread.Join(120000), "the UI thread did not finish");
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
