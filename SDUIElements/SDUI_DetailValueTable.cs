@@ -117,6 +117,7 @@ namespace SDUIElements {
             int column = SDTime.T_step + 1;
             if (column < grid.Columns.Count && grid.Rows.Count > 0 && !grid.Columns[column].Displayed && grid.DisplayedColumnCount(false) > 0)
                 grid.FirstDisplayedScrollingColumnIndex = Math.Max(1, column - 1);
+            grid.Invalidate();
         }
         #endregion
 
