@@ -9,9 +9,10 @@ namespace SDUIElements {
     /// </summary>
     public class SDUI_ColorPanel : Panel {
         /// <summary>
-        /// Panels show their tooltips only while this is true.
+        /// Panels show their tooltips only while this is true; the main window sets it from the
+        /// saved option when its settings check box takes that option.
         /// </summary>
-        public static bool showToolTips = true;
+        public static bool showToolTips = false;
 
         protected const int titleHeight = 22;
         protected readonly Label labelTitle = new Label();
