@@ -74,7 +74,7 @@ namespace SDUIElements {
 
         /// <summary>
         /// Puts the help mark after the title, or at the right where there is no title, and the
-        /// minimize button at the right.
+        /// minimize mark at the right.
         /// </summary>
         private void placeTitleBar() {
             if (labelMinimize != null)
