@@ -17,7 +17,7 @@ namespace SDUIElements {
         protected const int titleHeight = 22;
         protected readonly Label labelTitle = new Label();
         protected readonly Label labelHelp = new Label();
-        protected readonly ToolTip toolTip = new ToolTip();
+        protected readonly ToolTip toolTip = new ToolTip { ShowAlways = true };
         /// <summary>
         /// Null where the panel cannot collapse.
         /// </summary>
@@ -39,7 +39,10 @@ namespace SDUIElements {
             labelHelp.Cursor = Cursors.Help;
             foreach (Label label in new[] { labelTitle, labelHelp }) {
                 toolTip.SetToolTip(label, help);
-                label.MouseEnter += (s, e) => toolTip.Active = showToolTips;
+                label.MouseEnter += (s, e) => {
+                    if (toolTip.Active != showToolTips)
+                        toolTip.Active = showToolTips;
+                };
             }
             this.Controls.Add(labelTitle);
             this.Controls.Add(labelHelp);
