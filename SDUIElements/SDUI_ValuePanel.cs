@@ -37,12 +37,18 @@ namespace SDUIElements {
         }
 
         /// <summary>
-        /// Adds a value control and raises the panel's created event with it as sender.
+        /// Makes one control per engine value, raising the panel's created event with each as
+        /// sender.
         /// </summary>
-        protected void addUIValue(SDUI_Value value, EventHandler created) {
-            uiValues.Add(value);
-            panelValues.Controls.Add(value);
-            created?.Invoke(value, EventArgs.Empty);
+        protected void initValues<T>(List<T> values, Func<T, SDUI_Value> create, EventHandler created) {
+            foreach (T value in values) {
+                SDUI_Value uiValue = create(value);
+                uiValues.Add(uiValue);
+                panelValues.Controls.Add(uiValue);
+                created?.Invoke(uiValue, EventArgs.Empty);
+            }
+            reactivateUITheme();
+            layout_Components(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -103,10 +109,7 @@ namespace SDUIElements {
         /// Makes one control per input value, raising UIV_InputValueCreated for each.
         /// </summary>
         public void init(List<SDInputValue> values) {
-            foreach (SDInputValue value in values)
-                addUIValue(new SDUI_InputValue(value), UIV_InputValueCreated);
-            reactivateUITheme();
-            layout_Components(this, EventArgs.Empty);
+            initValues(values, value => new SDUI_InputValue(value), UIV_InputValueCreated);
         }
     }
 
@@ -124,10 +127,7 @@ namespace SDUIElements {
         /// Makes one control per target value, raising UIV_TargetValueCreated for each.
         /// </summary>
         public void init(List<SDTargetValue> values) {
-            foreach (SDTargetValue value in values)
-                addUIValue(new SDUI_TargetValue(value), UIV_TargetValueCreated);
-            reactivateUITheme();
-            layout_Components(this, EventArgs.Empty);
+            initValues(values, value => new SDUI_TargetValue(value), UIV_TargetValueCreated);
         }
 
         /// <summary>
