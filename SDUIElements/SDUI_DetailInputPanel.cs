@@ -114,15 +114,8 @@ namespace SDUIElements {
         /// text that is no number is refused and the standing parameters show again.
         /// </summary>
         private void commitParameters() {
-            if (activeValue == null)
-                return;
-            double start, change;
-            if (!SDUI_Value.tryParseNumber(textStart.Text, out start) || !SDUI_Value.tryParseNumber(textChange.Text, out change)) {
+            if (activeValue != null && !activeValue.takeParameters(textStart.Text, textChange.Text))
                 refreshTextboxValues(true);
-                return;
-            }
-            if (start != activeValue.sdV.startValue || change != activeValue.sdV.change)
-                activeValue.changeParameters(start, change);
         }
 
         #endregion

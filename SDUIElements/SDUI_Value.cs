@@ -186,17 +186,24 @@ namespace SDUIElements {
         }
 
         /// <summary>
-        /// Takes the typed parameters if both are numbers and one changed; refuses others by
-        /// showing the standing ones again.
+        /// Takes typed parameters if both are numbers, changing the value where one differs;
+        /// false refuses them.
         /// </summary>
-        private void commitParameters() {
+        public bool takeParameters(string start_text, string change_text) {
             double start, change;
-            if (!tryParseNumber(textStart.Text, out start) || !tryParseNumber(textChange.Text, out change)) {
-                showParameters();
-                return;
-            }
+            if (!tryParseNumber(start_text, out start) || !tryParseNumber(change_text, out change))
+                return false;
             if (start != sdV.startValue || change != sdV.change)
                 changeParameters(start, change);
+            return true;
+        }
+
+        /// <summary>
+        /// Refused parameters give way to the standing ones again.
+        /// </summary>
+        private void commitParameters() {
+            if (!takeParameters(textStart.Text, textChange.Text))
+                showParameters();
         }
 
         private void showParameters() {
