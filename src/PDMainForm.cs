@@ -507,6 +507,9 @@ namespace SDUIForms
                 uiTimePanel.Visible = false;
                 uiSelectSimulationForm.StartPosition = FormStartPosition.CenterParent;
                 uiSelectSimulationForm.ShowDialog(this);
+                // Closed without a load, nothing else has laid the window out again.
+                if (!uiTimePanel.Visible)
+                    layout_Components(this, null);
             }
             // After ShowDialog returns the form is closed, so these two calls only matter when it
             // was already visible.

@@ -61,12 +61,16 @@ namespace SDUIForms.Tests {
                     stillOpen = selector.Visible;
                     selector.buttonCancel.PerformClick();
                 });
-                MethodInfo headerIcon = typeof(PDMainForm).GetMethod("picBox_loadModel_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-                headerIcon.Invoke(main, new object[] { null, System.EventArgs.Empty });
+                UI.click(main, "selectSimulationModelToolStripMenuItem");
                 Assert.True(stillOpen);
                 Assert.Equal("PV System", SDEngine.sdModel.uiTitle);
+                Assert.True(main.uiTimePanel.Visible);
+                main.uiTimePanel.trackBarTimeStep.Value = 3;
+                Assert.Equal(3, SDTime.T_step);
+                Assert.Equal("2020", UI.field<Label>(main.uiTimePanel, "labelDate").Text);
 
                 UI.answerModals(UI.choose("Bakery Model"));
+                MethodInfo headerIcon = typeof(PDMainForm).GetMethod("picBox_loadModel_Click", BindingFlags.Instance | BindingFlags.NonPublic);
                 headerIcon.Invoke(main, new object[] { null, System.EventArgs.Empty });
                 Assert.Equal("SDModel:  Bakery", UI.field<Label>(main, "labelModelName").Text);
                 Assert.Equal(4, main.uiDetailValueTable.grid.Rows.Cast<DataGridViewRow>().Count(r => r.Tag is SDInputValue));
