@@ -57,6 +57,8 @@ namespace SDUIElements {
                 labelMinimize.Text = "-";
                 labelMinimize.Click += (s, e) => setMinimized(!Minimized);
                 this.Controls.Add(labelMinimize);
+                // Above the title, which a collapsed panel's mark lies on.
+                labelMinimize.BringToFront();
             }
             placeTitleBar();
         }

@@ -78,11 +78,12 @@ namespace SDUIElements {
 
         /// <summary>
         /// Gives every value control the width of the column; the column scrolls where the
-        /// panel's height does not hold them all.
+        /// panel's height does not hold them all. The width is the panel's own: the column is
+        /// still hidden, and keeps its collapsed width, while a restored panel resizes.
         /// </summary>
         public void layout_Components(object sender, EventArgs e) {
             panelValues.SuspendLayout();
-            int width = panelValues.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 6;
+            int width = this.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 6;
             foreach (SDUI_Value value in uiValues)
                 value.Width = Math.Max(width, 120);
             panelValues.ResumeLayout(true);

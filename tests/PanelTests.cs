@@ -20,8 +20,12 @@ namespace SDUIForms.Tests {
             return (string)main.uiDetailValueTable.grid.Rows[row].Cells[step + 1].Value;
         }
 
+        /// <summary>
+        /// Clicks the centre of a panel's minimize mark with the mouse, where the user clicks.
+        /// </summary>
         private static void clickMinimize(SDUI_ColorPanel panel) {
-            UI.raise(UI.field<Label>(panel, "labelMinimize"), "OnClick", System.EventArgs.Empty);
+            Label mark = UI.field<Label>(panel, "labelMinimize");
+            UI.clickAt(mark, new Point(mark.Width / 2, mark.Height / 2));
         }
 
         #region ==== ==== Value panels and time ==== ====
@@ -105,6 +109,7 @@ namespace SDUIForms.Tests {
             UI.run(() => {
                 PDMainForm main = UI.start();
                 int graphRight = main.uiResultGraphPanel.Right, inputWidth = main.uiInputValuePanel.Width;
+                int valueWidth = values(main.uiInputValuePanel)[0].Width;
                 clickMinimize(main.uiInputValuePanel);
                 Assert.True(main.uiInputValuePanel.Minimized);
                 Assert.True(main.uiInputValuePanel.Width < 40);
@@ -122,6 +127,7 @@ namespace SDUIForms.Tests {
                 clickMinimize(main.uiInputValuePanel);
                 Assert.False(main.uiInputValuePanel.Minimized);
                 Assert.Equal(inputWidth, main.uiInputValuePanel.Width);
+                Assert.Equal(valueWidth, values(main.uiInputValuePanel)[0].Width);
                 Assert.Equal(main.uiInputValuePanel.Right + 4, main.uiTargetValuePanel.Left);
                 Assert.Equal(graphRight, main.uiResultGraphPanel.Right);
             });

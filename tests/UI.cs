@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -142,6 +143,39 @@ namespace SDUIForms.Tests {
         public static void type(TextBox box, string text) {
             box.Text = text;
             raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>
+        /// Runs xdotool while the window's own message loop runs, until a second after it ends,
+        /// so that two clicks at one point are not taken for a double click. That loop, unlike
+        /// DoEvents, hands keys such as Enter and the arrows to the focused control's key handling.
+        /// </summary>
+        public static void xdotool(Form window, string arguments) {
+            using (Process tool = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false })) {
+                // With the window as its main form, the loop's quit message reaches this thread.
+                ApplicationContext loop = new ApplicationContext(window);
+                DateTime end = DateTime.Now.AddSeconds(30);
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => {
+                    if (tool.HasExited && end > DateTime.Now.AddSeconds(1))
+                        end = DateTime.Now.AddSeconds(1);
+                    if (DateTime.Now >= end) {
+                        timer.Dispose();
+                        loop.ExitThread();
+                    }
+                };
+                timer.Start();
+                Application.Run(loop);
+                Assert.True(tool.HasExited, "xdotool " + arguments);
+            }
+        }
+
+        /// <summary>
+        /// Clicks with the mouse at a point of a control, wherever it is on the screen.
+        /// </summary>
+        public static void clickAt(Control control, System.Drawing.Point point) {
+            System.Drawing.Point screen = control.PointToScreen(point);
+            xdotool(control.FindForm(), "mousemove " + screen.X + " " + screen.Y + " click 1");
         }
 
         /// <summary>
