@@ -32,6 +32,11 @@ namespace SDUIElements {
             grid.SelectionMode = DataGridViewSelectionMode.CellSelect;
             grid.EnableHeadersVisualStyles = false;
             grid.BorderStyle = BorderStyle.None;
+            // Enter and Down scroll to the next row; Mono's grid reads row -1 there while no row is
+            // fully shown, so the header and one whole row fit into the table's designed height.
+            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            grid.ColumnHeadersHeight = 20;
+            grid.RowTemplate.Height = 20;
             grid.CellEndEdit += grid_CellEndEdit;
             grid.CellFormatting += grid_CellFormatting;
             grid.ColumnHeaderMouseClick += grid_ColumnHeaderMouseClick;
@@ -115,8 +120,15 @@ namespace SDUIElements {
                 grid.Columns[c].DefaultCellStyle.BackColor = current ? highlightColor : grid.DefaultCellStyle.BackColor;
             }
             int column = SDTime.T_step + 1;
-            if (column < grid.Columns.Count && grid.Rows.Count > 0 && !grid.Columns[column].Displayed && grid.DisplayedColumnCount(false) > 0)
-                grid.FirstDisplayedScrollingColumnIndex = Math.Max(1, column - 1);
+            if (column < grid.Columns.Count && grid.Rows.Count > 0 && grid.DisplayedColumnCount(false) > 0) {
+                // Only moving the current cell scrolls Mono's grid; the selection stays as it was.
+                DataGridViewCell[] selected = new DataGridViewCell[grid.SelectedCells.Count];
+                grid.SelectedCells.CopyTo(selected, 0);
+                grid.CurrentCell = grid.Rows[Math.Max(0, grid.CurrentCellAddress.Y)].Cells[column];
+                grid.ClearSelection();
+                foreach (DataGridViewCell cell in selected)
+                    cell.Selected = true;
+            }
             grid.Invalidate();
         }
         #endregion

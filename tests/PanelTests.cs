@@ -167,11 +167,14 @@ namespace SDUIForms.Tests {
                 Assert.Equal(7, grid.Rows.Count);
                 Assert.Equal(new[] { "Jan 2017", "Feb 2017" }, new[] { grid.Columns[1].HeaderText, grid.Columns[2].HeaderText });
 
+                // Typed into the visible cell and confirmed with Enter; Enter, Down and Up move
+                // between the rows of the table's one row high view.
+                Rectangle april = grid.GetCellDisplayRectangle(4, 0, false);
+                Point centre = new Point(april.X + april.Width / 2, april.Y + april.Height / 2);
                 foreach (string typed in new[] { "5000", "abc" }) {
-                    grid.CurrentCell = grid.Rows[0].Cells[4];
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = typed;
-                    grid.EndEdit();
+                    UI.clickAt(grid, centre);
+                    UI.xdotool(main, "type " + typed);
+                    UI.xdotool(main, "key Return Down Up Up");
                 }
                 Assert.Equal("5000", cell(main, 0, 3));
                 Assert.Equal(6200, breads.values[2]);
@@ -182,6 +185,10 @@ namespace SDUIForms.Tests {
                 UI.raise(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(8, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 Assert.Equal(7, SDTime.T_step);
                 Assert.Equal("August 2017", UI.field<Label>(main.uiTimePanel, "labelDate").Text);
+
+                main.uiTimePanel.trackBarTimeStep.Value = 24;
+                Rectangle last = grid.GetColumnDisplayRectangle(25, false);
+                Assert.True(last.Width > 0 && last.Right <= grid.ClientSize.Width, "the last step's column is not in view");
             });
         }
 
