@@ -708,10 +708,11 @@ namespace SDUIForms
         /// With the banner on, loads the header image named by the model from images\header next to
         /// this assembly. A missing file, a null model or any load error falls back to the built-in
         /// header. With the banner off, the background is cleared. Image.FromFile keeps the file
-        /// open while the image is in use.
+        /// open while the image is in use, so the image replaced is disposed.
         /// </summary>
         internal void loadHeaderImage(SDModel selected_sdmodel)
         {
+            Image previous = panelHeaderInnerBG.BackgroundImage;
             if (showBannerToolStripMenuItem.Checked)
             {
                 Image img = null;
@@ -740,6 +741,7 @@ namespace SDUIForms
             {
                 panelHeaderInnerBG.BackgroundImage = null;
             }
+            previous?.Dispose();
         }
         #endregion
 

@@ -208,9 +208,10 @@ namespace SDUIForms
             //*****************//
             if (comboBoxSDModel.Text == SDEngine.sdModel.uiTitle)
             {
-                int curr_start_year = Int32.Parse(comboBoxStartYear.Text);
+                // A box left empty, because the lists do not hold the model's value, keeps it.
+                int curr_start_year = Int32.TryParse(comboBoxStartYear.Text, out int year) ? year : SDEngine.sdModel.sdTZero.Year;
                 int curr_start_month = SDTime.getMonth(comboBoxStartMonth.Text);
-                int curr_timesteps = Int32.Parse(comboBoxTimeSteps.Text);
+                int curr_timesteps = Int32.TryParse(comboBoxTimeSteps.Text, out int steps) ? steps : SDEngine.sdModel.sdTMax;
 
                 // Need to re-load selected SDModel with new setting
                 // 1. Start year and month

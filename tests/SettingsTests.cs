@@ -46,6 +46,33 @@ namespace SDUIForms.Tests {
         }
 
         [Fact]
+        public void okKeepsAStartAndStepsThatTheListsDoNotOffer() {
+            UI.run(() => {
+                Settings.Default.Option_SDModel_StartYear = 1995;
+                Settings.Default.Option_SDModel_StartMonth = 1;
+                Settings.Default.Option_SDModel_TimeSteps = 6;
+                Settings.Default.Option_SDModel_TimeUnit = "Month";
+                Settings.Default.Save();
+                try {
+                    PDMainForm main = UI.start();
+                    UI.answerModals(form => {
+                        Assert.Equal("", control<ComboBox>(form, "comboBoxTimeSteps").Text);
+                        control<Button>(form, "buttonOK").PerformClick();
+                    });
+                    UI.click(main, "settingsToolStripMenuItem");
+                    Assert.Equal(new DateTime(1995, 1, 1), SDEngine.sdModel.sdTZero);
+                    Assert.Equal(6, SDEngine.sdModel.sdTMax);
+                    Settings.Default.Reload();
+                    Assert.Equal(6, Settings.Default.Option_SDModel_TimeSteps);
+                }
+                finally {
+                    Settings.Default.Option_SDModel_StartYear = 0;
+                    Settings.Default.Save();
+                }
+            });
+        }
+
+        [Fact]
         public void cancelUndoesTheChangesMadeInTheDialog() {
             UI.run(() => {
                 PDMainForm main = UI.start();
