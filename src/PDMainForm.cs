@@ -195,8 +195,7 @@ namespace SDUIForms
             {
                 // Recomputed on every read. It is a fixed subfolder of the user's Personal
                 // (Documents) folder.
-                string apphome_folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "CymeNix");
-                return apphome_folder;
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "CymeNix");
             }
         }
 
@@ -249,8 +248,8 @@ namespace SDUIForms
         public readonly System.Drawing.Color darkUIBackgroundColor = System.Drawing.Color.FromArgb(20, 16, 40);
         public readonly System.Drawing.Color darkUIForegroundColor = System.Drawing.Color.FromArgb(200, 198, 202);
 
-        public readonly System.Drawing.Color lightUIBackgroundColor = (System.Drawing.Color.FromArgb(244, 242, 240));
-        public readonly System.Drawing.Color lightUIForegroundColor = (System.Drawing.Color.FromArgb(52, 48, 64));
+        public readonly System.Drawing.Color lightUIBackgroundColor = System.Drawing.Color.FromArgb(244, 242, 240);
+        public readonly System.Drawing.Color lightUIForegroundColor = System.Drawing.Color.FromArgb(52, 48, 64);
 
         /// <summary>
         /// Applies colours to the form, the menu, the header and every value panel.
@@ -396,7 +395,7 @@ namespace SDUIForms
 
                 // Without the banner the header is at least 56 px, or the time panel height plus 2
                 // if that is taller. A 48 px panel gives 56.
-                panelHeader.Height = Math.Max((56), uiTimePanel.Height + 2);
+                panelHeader.Height = Math.Max(56, uiTimePanel.Height + 2);
                 panelHeaderInnerBG.Height = panelHeader.Height;
 
                 picBoxPredictedLeft.Visible = false;
@@ -790,9 +789,7 @@ namespace SDUIForms
         {
             // GetEntryAssembly gives the launched executable, which may not be the assembly
             // holding this form. The version recorded is the executable's.
-            var assm = Assembly.GetEntryAssembly();
-            AssemblyName assm_name = assm.GetName();
-            var assemblyVersion = assm_name.Version;
+            var assemblyVersion = Assembly.GetEntryAssembly().GetName().Version;
 
             #region LoadGlobalOptions-and-License
             if (Properties.Settings.Default.System_FreshlyInstalledUpgrade)
@@ -971,8 +968,6 @@ namespace SDUIForms
             Properties.Settings.Default.Option_ShowHelpIcons = uiSettingsForm.checkBoxShowHelpIcons.Checked;
             #endregion
             Properties.Settings.Default.Save();
-
-            return;
         }
         #endregion
         #region Registry and Application Settings - checkSimulationModelHomeFolder
@@ -1290,23 +1285,21 @@ namespace SDUIForms
         /// </summary>
         private void picBoxPredictedLeft_Click(object sender, EventArgs e)
         {
+            BakeryScorecardForm bakeryScorecard = new BakeryScorecardForm();
+            if (SDEngine.sdModel.localized_keyname.Contains("PV") && SDEngine.sdModel.localized_keyname.Contains("_de"))
             {
-                BakeryScorecardForm bakeryScorecard = new BakeryScorecardForm();
-                if (SDEngine.sdModel.localized_keyname.Contains("PV") && SDEngine.sdModel.localized_keyname.Contains("_de"))
-                {
-                    bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_PVSystem_bscd_de_1024x768;
-                }
-                else if (SDEngine.sdModel.localized_keyname.Contains("PV"))
-                {
-                    bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_PVSystem_bscd_1024x768;
-                }
-                else
-                {
-                    bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_BakeryModel_bscd_1024x768;
-                }
-
-                bakeryScorecard.Show(this);
+                bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_PVSystem_bscd_de_1024x768;
             }
+            else if (SDEngine.sdModel.localized_keyname.Contains("PV"))
+            {
+                bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_PVSystem_bscd_1024x768;
+            }
+            else
+            {
+                bakeryScorecard.picboxBakery.Image = Properties.Resources.SD_BakeryModel_bscd_1024x768;
+            }
+
+            bakeryScorecard.Show(this);
         }
 
         /// <summary>
@@ -1316,20 +1309,18 @@ namespace SDUIForms
         /// </summary>
         private void picBoxDesireRight_Click(object sender, EventArgs e)
         {
+            FormManagementModelScorecard managementScorecard = new FormManagementModelScorecard(this);
+            if (showFirstMgmtScorecard && (e != null))
             {
-                FormManagementModelScorecard managementScorecard = new FormManagementModelScorecard(this);
-                if (showFirstMgmtScorecard && (e != null))
-                {
-                    showFirstMgmtScorecard = false;
-                    managementScorecard.pictureBoxManagement.Image = Properties.Resources.SD_Management_bscd_1024x768;
-                }
-                else
-                {
-                    showFirstMgmtScorecard = true;
-                    managementScorecard.pictureBoxManagement.Image = Properties.Resources.SD_Management_growth_bscd_1024x768;
-                }
-                managementScorecard.Show(this);
+                showFirstMgmtScorecard = false;
+                managementScorecard.pictureBoxManagement.Image = Properties.Resources.SD_Management_bscd_1024x768;
             }
+            else
+            {
+                showFirstMgmtScorecard = true;
+                managementScorecard.pictureBoxManagement.Image = Properties.Resources.SD_Management_growth_bscd_1024x768;
+            }
+            managementScorecard.Show(this);
         }
         #endregion
 
@@ -1350,11 +1341,10 @@ namespace SDUIForms
         }
         private void updateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string program_name = SDCEngine.SDEngine.uiProgramName;
             // Exact comparison with one fixed program name. Any other name opens uiWebsite.
-            if (program_name == "Perfect Desire")
+            if (SDEngine.uiProgramName == "Perfect Desire")
             {
-                    OpenWebLink("http://downloads.example/downloads/PD3146788/PerfectDesireSetup.exe");
+                OpenWebLink("http://downloads.example/downloads/PD3146788/PerfectDesireSetup.exe");
             }
             else
             {
@@ -1661,8 +1651,7 @@ namespace SDUIForms
         private void askAQuestionViaEMailToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The subject is URL-encoded (%20 for spaces) and opened by the default mail client.
-            string strURL = "mailto:support@cymenix.com?subject=Dynamic%20Applications%20Feedback";
-            OpenWebLink(strURL);
+            OpenWebLink("mailto:support@cymenix.com?subject=Dynamic%20Applications%20Feedback");
         }
         #endregion
         #region UIController-HyperLinksToPreDesireSampleModels
