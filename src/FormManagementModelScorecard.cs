@@ -30,7 +30,7 @@ namespace SDUIForms {
         #endregion
 
         /// <summary>
-        /// During the corresponding lpp window display, display also this form.
+        /// Shows this form, owned by the main window.
         /// </summary>
         /// <param name="main">The Main Window</param>
         internal void Show(Form main) {

@@ -1,14 +1,12 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Diagnostics;
 using System.Threading;
 using System.Text;
-using System.Globalization;
 using System.Windows.Automation;
 
 using SDCEngine;

@@ -1,11 +1,6 @@
-using Microsoft.Win32;
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using SDCEngine;
-using SDUIElements;
-using DesktopBridge;
-using System.Xml.XPath;
 
 namespace SDUIForms
 {
